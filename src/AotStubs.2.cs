@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// graphs reach only through reflection at runtime.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub is named after a component type and the metadata name of an operator. The body
