@@ -14,12 +14,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Both operands are typed as UnityEngine.Object, so the inequality operator bound here
 			// is the one declared on UnityEngine.Object, not one on the UI Toolkit type in the
 			// method name.
-			UnityEngine.Object ui_Document17 = null;
-			UnityEngine.Object ui_Document31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
 			// The expression exists only so the compiler emits a reference to the operator. The
 			// result is discarded and the operands stay null, so the value is never meaningful.
-			_ =  (UnityEngine.Object)ui_Document17 !=  (UnityEngine.Object)ui_Document31;
+			_ = left != right;
 
 			// The generic arguments must match the operator signature exactly (two
 			// UnityEngine.Object parameters returning bool). An ahead-of-time build only contains
@@ -27,7 +27,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// The two-argument Invoke overload is referenced so its code exists for this
 			// instantiation of the invoker.
-			invoker.Invoke(null, ui_Document17,ui_Document31);
+			invoker.Invoke(null, left, right);
 			// The parameterless Invoke overload is referenced separately, because each overload
 			// the graph runtime might call needs its own compiled body.
 			invoker.Invoke(null);
@@ -43,16 +43,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// The variable is typed as UnityEngine.Object, so the cast below binds to the implicit
 			// bool operator declared on that base type.
-			UnityEngine.Object style_Sheet17 = null;
+			UnityEngine.Object operand = null;
 
 			// The cast is written out so the conversion operator is referenced and kept. Its
 			// result is discarded.
-			_ =   (System.Boolean)style_Sheet17;
+			_ = (System.Boolean)operand;
 
 			// One UnityEngine.Object parameter and a bool result match the conversion operator's
 			// signature. The invoker instantiation differs from the two-argument comparison stubs.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, style_Sheet17);
+			invoker.Invoke(null, operand);
 			// The parameterless overload is referenced as well, so both Invoke entry points are
 			// compiled for this instantiation.
 			invoker.Invoke(null);
@@ -66,15 +66,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_StyleSheet_op_Equality()
 		{
-			UnityEngine.Object style_Sheet17 = null;
-			UnityEngine.Object style_Sheet31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			// Casting both sides to UnityEngine.Object makes the compiler pick that type's
+			// Both sides are typed as UnityEngine.Object, so the compiler picks that type's
 			// equality operator instead of reference equality on object.
-			_ =  (UnityEngine.Object)style_Sheet17 ==  (UnityEngine.Object)style_Sheet31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, style_Sheet17,style_Sheet31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -86,13 +86,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_StyleSheet_op_Inequality()
 		{
-			UnityEngine.Object style_Sheet17 = null;
-			UnityEngine.Object style_Sheet31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)style_Sheet17 !=  (UnityEngine.Object)style_Sheet31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, style_Sheet17,style_Sheet31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -105,12 +105,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
 		{
-			UnityEngine.Object theme_Style_Sheet17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)theme_Style_Sheet17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, theme_Style_Sheet17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -118,13 +118,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality()
 		{
-			UnityEngine.Object theme_Style_Sheet17 = null;
-			UnityEngine.Object theme_Style_Sheet31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)theme_Style_Sheet17 ==  (UnityEngine.Object)theme_Style_Sheet31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, theme_Style_Sheet17,theme_Style_Sheet31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -132,13 +132,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
 		{
-			UnityEngine.Object theme_Style_Sheet17 = null;
-			UnityEngine.Object theme_Style_Sheet31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)theme_Style_Sheet17 !=  (UnityEngine.Object)theme_Style_Sheet31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, theme_Style_Sheet17,theme_Style_Sheet31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -150,12 +150,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
 		{
-			UnityEngine.Object panel_Text_Settings17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)panel_Text_Settings17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, panel_Text_Settings17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -163,13 +163,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
 		{
-			UnityEngine.Object panel_Text_Settings17 = null;
-			UnityEngine.Object panel_Text_Settings31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)panel_Text_Settings17 ==  (UnityEngine.Object)panel_Text_Settings31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, panel_Text_Settings17,panel_Text_Settings31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -177,13 +177,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
 		{
-			UnityEngine.Object panel_Text_Settings17 = null;
-			UnityEngine.Object panel_Text_Settings31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)panel_Text_Settings17 !=  (UnityEngine.Object)panel_Text_Settings31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, panel_Text_Settings17,panel_Text_Settings31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -195,12 +195,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
 		{
-			UnityEngine.Object visual_Tree_Asset17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)visual_Tree_Asset17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, visual_Tree_Asset17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -208,13 +208,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality()
 		{
-			UnityEngine.Object visual_Tree_Asset17 = null;
-			UnityEngine.Object visual_Tree_Asset31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)visual_Tree_Asset17 ==  (UnityEngine.Object)visual_Tree_Asset31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, visual_Tree_Asset17,visual_Tree_Asset31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -222,13 +222,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality()
 		{
-			UnityEngine.Object visual_Tree_Asset17 = null;
-			UnityEngine.Object visual_Tree_Asset31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)visual_Tree_Asset17 !=  (UnityEngine.Object)visual_Tree_Asset31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, visual_Tree_Asset17,visual_Tree_Asset31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -240,12 +240,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WheelCollider_op_Implicit()
 		{
-			UnityEngine.Object wheel_Collider17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)wheel_Collider17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, wheel_Collider17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -253,13 +253,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WheelCollider_op_Equality()
 		{
-			UnityEngine.Object wheel_Collider17 = null;
-			UnityEngine.Object wheel_Collider31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)wheel_Collider17 ==  (UnityEngine.Object)wheel_Collider31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, wheel_Collider17,wheel_Collider31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -267,13 +267,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WheelCollider_op_Inequality()
 		{
-			UnityEngine.Object wheel_Collider17 = null;
-			UnityEngine.Object wheel_Collider31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)wheel_Collider17 !=  (UnityEngine.Object)wheel_Collider31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, wheel_Collider17,wheel_Collider31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -285,12 +285,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Implicit()
 		{
-			UnityEngine.Object video_Clip17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)video_Clip17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, video_Clip17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -298,13 +298,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Equality()
 		{
-			UnityEngine.Object video_Clip17 = null;
-			UnityEngine.Object video_Clip31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)video_Clip17 ==  (UnityEngine.Object)video_Clip31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, video_Clip17,video_Clip31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -312,13 +312,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Inequality()
 		{
-			UnityEngine.Object video_Clip17 = null;
-			UnityEngine.Object video_Clip31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)video_Clip17 !=  (UnityEngine.Object)video_Clip31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, video_Clip17,video_Clip31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -330,12 +330,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Implicit()
 		{
-			UnityEngine.Object video_Player17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)video_Player17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, video_Player17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -343,13 +343,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Equality()
 		{
-			UnityEngine.Object video_Player17 = null;
-			UnityEngine.Object video_Player31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)video_Player17 ==  (UnityEngine.Object)video_Player31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, video_Player17,video_Player31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -357,13 +357,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Inequality()
 		{
-			UnityEngine.Object video_Player17 = null;
-			UnityEngine.Object video_Player31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)video_Player17 !=  (UnityEngine.Object)video_Player31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, video_Player17,video_Player31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -374,12 +374,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WindZone_op_Implicit()
 		{
-			UnityEngine.Object wind_Zone17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)wind_Zone17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, wind_Zone17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -387,13 +387,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WindZone_op_Equality()
 		{
-			UnityEngine.Object wind_Zone17 = null;
-			UnityEngine.Object wind_Zone31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)wind_Zone17 ==  (UnityEngine.Object)wind_Zone31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, wind_Zone17,wind_Zone31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -401,13 +401,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WindZone_op_Inequality()
 		{
-			UnityEngine.Object wind_Zone17 = null;
-			UnityEngine.Object wind_Zone31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)wind_Zone17 !=  (UnityEngine.Object)wind_Zone31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, wind_Zone17,wind_Zone31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -421,12 +421,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// Declaring the local as UnityEngine.Object keeps this stub independent of the members
 			// of the game type named in the method.
-			UnityEngine.Object camera_Move17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)camera_Move17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, camera_Move17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -434,13 +434,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void CameraMove_op_Equality()
 		{
-			UnityEngine.Object camera_Move17 = null;
-			UnityEngine.Object camera_Move31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)camera_Move17 ==  (UnityEngine.Object)camera_Move31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, camera_Move17,camera_Move31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -448,13 +448,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void CameraMove_op_Inequality()
 		{
-			UnityEngine.Object camera_Move17 = null;
-			UnityEngine.Object camera_Move31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)camera_Move17 !=  (UnityEngine.Object)camera_Move31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, camera_Move17,camera_Move31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -466,12 +466,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Control_op_Implicit()
 		{
-			UnityEngine.Object control17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)control17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, control17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -479,13 +479,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Control_op_Equality()
 		{
-			UnityEngine.Object control17 = null;
-			UnityEngine.Object control31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)control17 ==  (UnityEngine.Object)control31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, control17,control31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -493,13 +493,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Control_op_Inequality()
 		{
-			UnityEngine.Object control17 = null;
-			UnityEngine.Object control31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)control17 !=  (UnityEngine.Object)control31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, control17,control31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -510,12 +510,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void LevelFinish_op_Implicit()
 		{
-			UnityEngine.Object level_Finish17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)level_Finish17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, level_Finish17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -523,13 +523,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void LevelFinish_op_Equality()
 		{
-			UnityEngine.Object level_Finish17 = null;
-			UnityEngine.Object level_Finish31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)level_Finish17 ==  (UnityEngine.Object)level_Finish31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, level_Finish17,level_Finish31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -537,13 +537,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void LevelFinish_op_Inequality()
 		{
-			UnityEngine.Object level_Finish17 = null;
-			UnityEngine.Object level_Finish31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)level_Finish17 !=  (UnityEngine.Object)level_Finish31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, level_Finish17,level_Finish31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -555,12 +555,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void MenuOpen_op_Implicit()
 		{
-			UnityEngine.Object menu_Open17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)menu_Open17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, menu_Open17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -568,13 +568,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void MenuOpen_op_Equality()
 		{
-			UnityEngine.Object menu_Open17 = null;
-			UnityEngine.Object menu_Open31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)menu_Open17 ==  (UnityEngine.Object)menu_Open31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, menu_Open17,menu_Open31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -582,13 +582,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void MenuOpen_op_Inequality()
 		{
-			UnityEngine.Object menu_Open17 = null;
-			UnityEngine.Object menu_Open31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)menu_Open17 !=  (UnityEngine.Object)menu_Open31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, menu_Open17,menu_Open31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -599,12 +599,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void PlayerDead_op_Implicit()
 		{
-			UnityEngine.Object player_Dead17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)player_Dead17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, player_Dead17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -612,13 +612,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void PlayerDead_op_Equality()
 		{
-			UnityEngine.Object player_Dead17 = null;
-			UnityEngine.Object player_Dead31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)player_Dead17 ==  (UnityEngine.Object)player_Dead31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, player_Dead17,player_Dead31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -626,13 +626,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void PlayerDead_op_Inequality()
 		{
-			UnityEngine.Object player_Dead17 = null;
-			UnityEngine.Object player_Dead31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)player_Dead17 !=  (UnityEngine.Object)player_Dead31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, player_Dead17,player_Dead31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -645,12 +645,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void SceneChanger_op_Implicit()
 		{
-			UnityEngine.Object scene_Changer17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)scene_Changer17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, scene_Changer17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -658,13 +658,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void SceneChanger_op_Equality()
 		{
-			UnityEngine.Object scene_Changer17 = null;
-			UnityEngine.Object scene_Changer31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)scene_Changer17 ==  (UnityEngine.Object)scene_Changer31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, scene_Changer17,scene_Changer31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -672,30 +672,30 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void SceneChanger_op_Inequality()
 		{
-			UnityEngine.Object scene_Changer17 = null;
-			UnityEngine.Object scene_Changer31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)scene_Changer17 !=  (UnityEngine.Object)scene_Changer31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, scene_Changer17,scene_Changer31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 
 		/// <summary>
-		/// TextMeshPro types share the local name tm_pro. The locals are scoped to each method, so
-		/// reusing the name across methods causes no clash.
+		/// Every stub declares the same local names. The locals are scoped to each method, so
+		/// reusing the names across methods causes no clash.
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextContainer_op_Implicit()
 		{
-			UnityEngine.Object tm_pro17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)tm_pro17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tm_pro17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -703,13 +703,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextContainer_op_Equality()
 		{
-			UnityEngine.Object tm_pro17 = null;
-			UnityEngine.Object tm_pro31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)tm_pro17 ==  (UnityEngine.Object)tm_pro31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tm_pro17,tm_pro31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -717,13 +717,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextContainer_op_Inequality()
 		{
-			UnityEngine.Object tm_pro17 = null;
-			UnityEngine.Object tm_pro31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)tm_pro17 !=  (UnityEngine.Object)tm_pro31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tm_pro17,tm_pro31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -735,12 +735,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshPro_op_Implicit()
 		{
-			UnityEngine.Object tm_pro17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)tm_pro17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tm_pro17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -748,13 +748,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshPro_op_Equality()
 		{
-			UnityEngine.Object tm_pro17 = null;
-			UnityEngine.Object tm_pro31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)tm_pro17 ==  (UnityEngine.Object)tm_pro31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tm_pro17,tm_pro31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -762,13 +762,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshPro_op_Inequality()
 		{
-			UnityEngine.Object tm_pro17 = null;
-			UnityEngine.Object tm_pro31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)tm_pro17 !=  (UnityEngine.Object)tm_pro31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tm_pro17,tm_pro31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -780,12 +780,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
 		{
-			UnityEngine.Object tm_pro17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)tm_pro17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tm_pro17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -793,13 +793,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Equality()
 		{
-			UnityEngine.Object tm_pro17 = null;
-			UnityEngine.Object tm_pro31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)tm_pro17 ==  (UnityEngine.Object)tm_pro31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tm_pro17,tm_pro31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -807,13 +807,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Inequality()
 		{
-			UnityEngine.Object tm_pro17 = null;
-			UnityEngine.Object tm_pro31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)tm_pro17 !=  (UnityEngine.Object)tm_pro31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tm_pro17,tm_pro31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -824,12 +824,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Asset_op_Implicit()
 		{
-			UnityEngine.Object tmp__asset17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)tmp__asset17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tmp__asset17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -837,13 +837,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Asset_op_Equality()
 		{
-			UnityEngine.Object tmp__asset17 = null;
-			UnityEngine.Object tmp__asset31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)tmp__asset17 ==  (UnityEngine.Object)tmp__asset31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tmp__asset17,tmp__asset31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -851,13 +851,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Asset_op_Inequality()
 		{
-			UnityEngine.Object tmp__asset17 = null;
-			UnityEngine.Object tmp__asset31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)tmp__asset17 !=  (UnityEngine.Object)tmp__asset31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tmp__asset17,tmp__asset31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -869,12 +869,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Implicit()
 		{
-			UnityEngine.Object tmp__color_gradient17 = null;
+			UnityEngine.Object operand = null;
 
-			_ =   (System.Boolean)tmp__color_gradient17;
+			_ = (System.Boolean)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tmp__color_gradient17);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -882,13 +882,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Equality()
 		{
-			UnityEngine.Object tmp__color_gradient17 = null;
-			UnityEngine.Object tmp__color_gradient31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ =  (UnityEngine.Object)tmp__color_gradient17 ==  (UnityEngine.Object)tmp__color_gradient31;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tmp__color_gradient17,tmp__color_gradient31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -896,16 +896,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Inequality()
 		{
-			UnityEngine.Object tmp__color_gradient17 = null;
-			UnityEngine.Object tmp__color_gradient31 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
 			// Each comparison stub, like this last one, needs both its direct operator use and its
 			// invoker calls. The direct use keeps the operator, and the invoker calls keep the
 			// generic code that graphs use to call it.
-			_ =  (UnityEngine.Object)tmp__color_gradient17 !=  (UnityEngine.Object)tmp__color_gradient31;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			invoker.Invoke(null, tmp__color_gradient17,tmp__color_gradient31);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
