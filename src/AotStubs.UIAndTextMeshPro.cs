@@ -1,5 +1,3 @@
-using System;
-using System.Linq;
 using Unity.VisualScripting;
 using UnityEngine.Scripting;
 using Object = UnityEngine.Object;
